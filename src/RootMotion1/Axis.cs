@@ -1,0 +1,15 @@
+using System;
+
+namespace RootMotion1
+{
+	/// <summary>
+	/// Named axis for the three dimensions.
+	/// </summary>
+	[Serializable] public enum Axis
+	{
+		/// <summary>
+		/// Serialized by index, so order matters.
+		/// </summary>
+		X, Y, Z
+	}
+}

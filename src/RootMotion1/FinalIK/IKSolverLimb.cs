@@ -1,0 +1,40 @@
+using System;
+using UnityEngine;
+
+namespace RootMotion1.FinalIK
+{
+    /// <summary>
+    /// Enums for naming FBBIK effectors.
+    /// </summary>
+    [Serializable]
+    public enum FullBodyBipedEffector
+    {
+        /// <summary>
+        /// Stored by index when serialized, so reordering changes saved values.
+        /// </summary>
+        Body,
+        LeftShoulder,
+        RightShoulder,
+        LeftThigh,
+        RightThigh,
+        LeftHand,
+        RightHand,
+        LeftFoot,
+        RightFoot
+    }
+
+    /// <summary>
+    /// Enums for naming FBBIK chains.
+    /// </summary>
+    [Serializable]
+    public enum FullBodyBipedChain
+    {
+        /// <summary>
+        /// Serialized by index; keep order stable.
+        /// </summary>
+        LeftArm,
+        RightArm,
+        LeftLeg,
+        RightLeg
+    }
+}
