@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-namespace RootMotion1.FinalIK
+namespace RootMotion.FinalIK
 {
     /// <summary>
     /// Enums for naming FBBIK effectors.

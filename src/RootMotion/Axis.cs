@@ -1,6 +1,6 @@
 using System;
 
-namespace RootMotion1
+namespace RootMotion
 {
 	/// <summary>
 	/// Named axis for the three dimensions.
