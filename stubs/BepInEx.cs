@@ -1,14 +1,12 @@
 // Stand-in for the BepInEx plug-in loader: only the members this plug-in uses.
 using System;
-using System.Reflection;
 using BepInEx.Logging;
 
 namespace BepInEx
 {
     public class BepInPlugin : Attribute
     {
-        public string Name;
-        public BepInPlugin(string GUID, string Name, string Version) => this.Name = Name;
+        public BepInPlugin(string GUID, string Name, string Version) { }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -24,16 +22,11 @@ namespace BepInEx
 
     public class BaseUnityPlugin : UnityEngine.MonoBehaviour
     {
-        protected ManualLogSource Logger { get; }
-        protected BaseUnityPlugin() => Logger = new ManualLogSource(GetType().GetCustomAttribute<BepInPlugin>().Name);
+        protected ManualLogSource Logger { get; } = new ManualLogSource();
     }
 }
 
 namespace BepInEx.Logging
 {
-    public class ManualLogSource
-    {
-        public string SourceName;
-        public ManualLogSource(string sourceName) => SourceName = sourceName;
-    }
+    public class ManualLogSource { }
 }
