@@ -5,10 +5,10 @@ namespace OtherLoader
 {
     public class OtherLoader
     {
-        public record DirectLoad(string folderPath, string guid, string dependancy, string loadFirst, string loadAny, string loadLast);
+        public record DirectLoad(string folderPath, string guid, string dependency, string loadFirst, string loadAny, string loadLast);
         public static List<DirectLoad> DirectLoads = new();
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancy, string loadFirst, string loadAny, string loadLast) =>
-            DirectLoads.Add(new DirectLoad(folderPath, guid, dependancy, loadFirst, loadAny, loadLast));
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependency, string loadFirst, string loadAny, string loadLast) =>
+            DirectLoads.Add(new DirectLoad(folderPath, guid, dependency, loadFirst, loadAny, loadLast));
     }
 }
 
