@@ -17,6 +17,6 @@ namespace H3MP
     public class GameManager
     {
         public static List<string> PlayerPrefabIDs = new();
-        public static void AddPlayerPrefabID(string ID) { if (!PlayerPrefabIDs.Contains(ID)) PlayerPrefabIDs.Add(ID); }
+        public static void AddPlayerPrefabID(string ID) => PlayerPrefabIDs.Add(ID);
     }
 }
